@@ -34,6 +34,10 @@
 
         gtag('config', 'UA-XXXXXXXXX-X');
 	</script>
+    <script type="text/javascript">
+        function busyFunc() { document.body.style.cursor = 'wait'; return true; }
+        function Confirm() { return confirm('Do you want to change the password?'); }
+	</script>
 	<style type="text/css">
     
      
@@ -286,7 +290,7 @@
                                             </tr>
                                             <tr>
                                                 <td align="center" colspan="4" style="height: 40px;">
-                                                    
+                                                    <asp:Label ID="lblerr" runat="server"></asp:Label>
                                                 </td>
                                             </tr>
                                             

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.SqlTypes;
 using System.Web;
 using System.Web.Security;
@@ -6,11 +7,14 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using MySqlConnector;
 
 namespace ulbempworkplan
 {
     public partial class ChangePassword : System.Web.UI.Page
     {
+        ATP atp = new ATP();
+
         protected void Page_Load(object sender, EventArgs e)
         {
             lblerr.Visible = false;
@@ -68,6 +72,51 @@ namespace ulbempworkplan
                     lblerr.Text = ee.Message;
                 }
            
+        }
+
+        private void atpsession()
+        {
+            Session["atp"] = atp;
+        }
+
+        private void print(string from)
+        {
+            lblUser.Text = Convert.ToString(Session["adminid"]);
+        }
+
+        private void newpassordempdetailstbl()
+        {
+            newpassord("empdetails", "empid");
+        }
+
+        private void newpassorduserlogintbl()
+        {
+            newpassord("userlogin", "adminid");
+        }
+
+        private void newpassord(string table, string idcolumn)
+        {
+            lblerr.Visible = true;
+            if (txtNewPassord.Text != txtConfirmNewPassord.Text)
+            {
+                lblerr.Text = "New Password and Confirm Password do not match";
+                return;
+            }
+            using (MySqlConnection con = new MySqlConnection(ConfigurationManager.ConnectionStrings["ulbempworkplan"].ConnectionString))
+            using (MySqlCommand cmd = new MySqlCommand("update " + table + " set password=@new where " + idcolumn + "=@id and password=@old", con))
+            {
+                cmd.Parameters.AddWithValue("@new", txtNewPassord.Text);
+                cmd.Parameters.AddWithValue("@id", Convert.ToString(Session["adminid"]));
+                cmd.Parameters.AddWithValue("@old", txtOldPasswrd.Text);
+                con.Open();
+                lblerr.Text = cmd.ExecuteNonQuery() == 1 ? "Password Changed Successfully" : "Old Password is Incorrect";
+            }
+        }
+
+        protected void linkLogout_Click(object sender, EventArgs e)
+        {
+            Session.Abandon();
+            Response.Redirect("Login.aspx", false);
         }
     }
 }

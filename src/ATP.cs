@@ -1,0 +1,7 @@
+namespace ulbempworkplan
+{
+    public class ATP
+    {
+        public bool Active { get; set; }
+    }
+}

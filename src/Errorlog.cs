@@ -1,0 +1,7 @@
+namespace ulbempworkplan
+{
+    public static class Errorlog
+    {
+        public static string Message;
+    }
+}
