@@ -17,12 +17,8 @@ public class ChangePasswordTests
     [Fact]
     public async Task HeaderShowsTheSignedInUser()
     {
-        var site = new Site();
         var id = Site.NewId();
-        await site.SignIn(id, "admin");
-        var answer = await site.Get("ChangePassword.aspx");
-        Assert.Equal(HttpStatusCode.OK, answer.StatusCode);
-        Assert.Equal(id, Site.Span(await answer.Content.ReadAsStringAsync(), "lblUser"));
+        Assert.Equal(id, Site.Span(await new Site().SignIn(id, "admin"), "lblUser"));
     }
 
     [Theory]

@@ -17,11 +17,14 @@ public sealed class Site
 
     public Task<HttpResponseMessage> Get(string path) => client.GetAsync(path);
 
-    public async Task SignIn(string adminid, string usertype)
+    // Signs in through the stand-in and returns the page it leads to.
+    public async Task<string> SignIn(string adminid, string usertype)
     {
         var signIn = await Get($"Login.aspx?adminid={adminid}&cfcno=1&ulbcode=1&usertype={usertype}");
         Assert.Equal("/ChangePassword.aspx", signIn.Headers.Location?.OriginalString);
-        page = await (await Get("ChangePassword.aspx")).Content.ReadAsStringAsync();
+        var answer = await Get("ChangePassword.aspx");
+        Assert.Equal(HttpStatusCode.OK, answer.StatusCode);
+        return page = await answer.Content.ReadAsStringAsync();
     }
 
     public static string Span(string html, string id) => Regex.Match(html, $"<span id=\"{id}\"[^>]*>([^<]*)</span>").Groups[1].Value;
@@ -41,21 +44,15 @@ public sealed class Site
         return Span(await answer.Content.ReadAsStringAsync(), "lblerr");
     }
 
-    public static void Sql(string sql, params object[] values)
+    public static object? Sql(string sql, params object[] values)
     {
         using var con = new MySqlConnection(Database);
         con.Open();
         using var cmd = new MySqlCommand(sql, con);
         for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@" + i, values[i]);
-        cmd.ExecuteNonQuery();
+        return cmd.ExecuteScalar();
     }
 
-    public static string? Password(string table, string idcolumn, string id)
-    {
-        using var con = new MySqlConnection(Database);
-        con.Open();
-        using var cmd = new MySqlCommand($"select password from {table} where {idcolumn}=@0", con);
-        cmd.Parameters.AddWithValue("@0", id);
-        return (string?)cmd.ExecuteScalar();
-    }
+    public static string? Password(string table, string idcolumn, string id) =>
+        (string?)Sql($"select password from {table} where {idcolumn}=@0", id);
 }
