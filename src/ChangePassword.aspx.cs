@@ -48,7 +48,7 @@ namespace ulbempworkplan
             
                 try
                 {
-                    if (Conversion.RemoveWhiteSpace(txtOldPasswrd.Text + "") == "" || Conversion.RemoveWhiteSpace(txtNewPassord.Text + "") == "" || Conversion.RemoveWhiteSpace(txtConfirmNewPassord.Text + "") == "")
+                    if (Conversion.RemoveWhiteSpace(txtOldPasswrd.Text) == "" || Conversion.RemoveWhiteSpace(txtNewPassord.Text) == "" || Conversion.RemoveWhiteSpace(txtConfirmNewPassord.Text) == "")
                     {
                         lblerr.Visible = true;
                         lblerr.Text = "please Enter All Values ";
